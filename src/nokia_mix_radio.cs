@@ -1,0 +1,44 @@
+using System;
+using System.Linq;
+using Nokia.Music.Types;
+using Nokia.Music;
+using Nokia.Music.Enums;
+using Nokia.Music.Phone;
+
+namespace pure_muzic
+{
+    /// <summary>
+    /// Looks up artists and genres through the MixRadio client.
+    /// </summary>
+    public class nokia_mix_radio
+    {
+        Nokia.Music.Types.Artist nokia_artist = new Nokia.Music.Types.Artist();
+        Nokia.Music.MusicClient puremuzic = new MusicClient("YOUR_MIXRADIO_APP_ID");
+        /// <summary>
+        /// As async void, this returns at the first await, so callers cannot wait for the output or
+        /// catch its exceptions.
+        /// </summary>
+        public async void m_nokia_artist_lookup(String artist)
+        {
+            // This asks for at most 10 results, starting at index 0.
+            ListResponse<Nokia.Music.Types.Artist> lr = await puremuzic.SearchArtistsAsync(artist, 0,10);
+
+            // The first result is treated as the best match.
+            Nokia.Music.Types.Artist top_artist = lr.Result[0];
+            Console.WriteLine("Name : {0}", top_artist.Name);
+            Console.WriteLine("MixRadio ID : {0}", top_artist.Id);
+            Console.WriteLine("Country : {0}", top_artist.Country);
+            Console.WriteLine(top_artist.AppToAppUri.ToString());
+            Console.WriteLine(top_artist.AppToAppPlayUri.ToString());
+            Console.WriteLine(top_artist.WebPlayUri.ToString());
+            Console.WriteLine(top_artist.WebUri.ToString());
+            
+        }
+        public async void m_nokia_genre_lookup(String Genre)
+        {
+            ListResponse<Nokia.Music.Types.Genre> g = await puremuzic.GetGenresAsync();
+            Nokia.Music.Types.Genre[] genres = g.ToArray();
+
+        }
+    }
+}
