@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using Nokia.Music.Types;
 using Nokia.Music;
-using Nokia.Music.Enums;
-using Nokia.Music.Phone;
 
 namespace pure_muzic
 {
