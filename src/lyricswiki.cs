@@ -22,6 +22,7 @@ namespace pure_muzic
                 if (client.checkSongExists(artist, song))
                 {
                     lyrics = client.getSong(artist, song);
+                    result = lyrics.lyrics;
                     return result;
                 }
                 else

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using Xunit;
 
@@ -61,6 +62,22 @@ namespace pure_muzic.tests
 </catalog>");
             Environment.SetEnvironmentVariable("STUB_CATALOG", path);
             return path;
+        }
+
+        /// <summary>
+        /// Starts the LyricWiki stand-in on the catalog that STUB_CATALOG names and waits until it listens.
+        /// </summary>
+        public static Process m_start_lyric_wiki()
+        {
+            ProcessStartInfo info = new ProcessStartInfo("mono", "LyricWiki.exe")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory
+            };
+            Process server = Process.Start(info);
+            server.StandardOutput.ReadLine();
+            return server;
         }
 
         public static string m_capture(Action job)

@@ -1,0 +1,26 @@
+using Xunit;
+
+namespace pure_muzic.tests
+{
+    public class LyricsTests
+    {
+        [Fact]
+        public void Gives_lyrics_of_a_catalog_song_and_not_found_otherwise()
+        {
+            Helpers.m_write_catalog();
+            using (var server = Helpers.m_start_lyric_wiki())
+            {
+                try
+                {
+                    lyricswiki lyrics = new lyricswiki();
+                    Assert.Equal("Paper kites above the yard", lyrics.m_get_artist("june okafor", "Paper Kites"));
+                    Assert.Equal("Lyrics not found", lyrics.m_get_artist("June Okafor", "Glass Boats"));
+                }
+                finally
+                {
+                    server.Kill();
+                }
+            }
+        }
+    }
+}
