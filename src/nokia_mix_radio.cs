@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using Nokia.Music.Types;
 using Nokia.Music;
 
@@ -12,11 +13,7 @@ namespace pure_muzic
     {
         Nokia.Music.Types.Artist nokia_artist = new Nokia.Music.Types.Artist();
         Nokia.Music.MusicClient puremuzic = new MusicClient("YOUR_MIXRADIO_APP_ID");
-        /// <summary>
-        /// As async void, this returns at the first await, so callers cannot wait for the output or
-        /// catch its exceptions.
-        /// </summary>
-        public async void m_nokia_artist_lookup(String artist)
+        public async Task m_nokia_artist_lookup(String artist)
         {
             // This asks for at most 10 results, starting at index 0.
             ListResponse<Nokia.Music.Types.Artist> lr = await puremuzic.SearchArtistsAsync(artist, 0,10);
@@ -32,10 +29,15 @@ namespace pure_muzic
             Console.WriteLine(top_artist.WebUri.ToString());
             
         }
-        public async void m_nokia_genre_lookup(String Genre)
+        public async Task m_nokia_genre_lookup(String Genre)
         {
             ListResponse<Nokia.Music.Types.Genre> g = await puremuzic.GetGenresAsync();
             Nokia.Music.Types.Genre[] genres = g.ToArray();
+            foreach (Nokia.Music.Types.Genre genre in genres.Where(x => x.Name == Genre))
+            {
+                Console.WriteLine("Name : {0}", genre.Name);
+                Console.WriteLine("MixRadio ID : {0}", genre.Id);
+            }
 
         }
     }
