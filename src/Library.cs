@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Xml.Linq;
 using System.Xml.XPath;
 using System.IO;
@@ -25,7 +26,7 @@ namespace pure_muzic
 
         bool m_exist_in_library(string file){
           
-            return true;
+            return XElement.Load(@"D:\My Music\Music2\library.xml").Elements("Song").Any(song => (string)song.Element("location") == file);
         }
 
         public XElement m_library_modifier(string file){
@@ -36,15 +37,18 @@ namespace pure_muzic
 
             XElement library1 = XElement.Load(@"D:\My Music\Music2\library.xml");
            
-            // Every call appends one Song, so adding the same path twice gives two entries. The
-            // whole file is reloaded and rewritten on each call.
-            library1.Add(new XElement("Song",new XElement("location",file),
-                new XElement("Title",meta_inf.p_title),
-                new XElement("Artist",meta_inf.p_performer),
-                new XElement("Album",meta_inf.p_album),
-                new XElement("Year",meta_inf.p_year),
-                new XElement("Genre",meta_inf.p_genre)));
-            library1.Save(@"D:\My Music\Music2\library.xml");
+            // A Song is appended only for a path that the library doesn't hold yet; the whole file
+            // is reloaded on each call and rewritten when a Song is added.
+            if (!m_exist_in_library(file))
+            {
+                library1.Add(new XElement("Song",new XElement("location",file),
+                    new XElement("Title",meta_inf.p_title),
+                    new XElement("Artist",meta_inf.p_performer),
+                    new XElement("Album",meta_inf.p_album),
+                    new XElement("Year",meta_inf.p_year),
+                    new XElement("Genre",meta_inf.p_genre)));
+                library1.Save(@"D:\My Music\Music2\library.xml");
+            }
             
             
             return library1;
