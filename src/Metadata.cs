@@ -53,7 +53,7 @@ namespace pure_muzic
               
             return mediafile;
         }
-        private void m_print_metadata()
+        public void m_print_metadata()
         {
             Console.WriteLine("Title : {0}", p_title);
             Console.WriteLine("Artist : {0}", p_performer);
