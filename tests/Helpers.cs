@@ -45,7 +45,7 @@ namespace pure_muzic.tests
         /// <summary>
         /// Writes a catalog for the stand-ins in a new folder and points STUB_CATALOG at it.
         /// </summary>
-        public static string m_write_catalog()
+        public static void m_write_catalog()
         {
             string path = Path.Combine(m_temp_dir(), "catalog.xml");
             File.WriteAllText(path, @"<catalog>
@@ -61,13 +61,12 @@ namespace pure_muzic.tests
   <song artist='June Okafor' title='Paper Kites'>Paper kites above the yard</song>
 </catalog>");
             Environment.SetEnvironmentVariable("STUB_CATALOG", path);
-            return path;
         }
 
         /// <summary>
-        /// Starts the LyricWiki stand-in on the catalog that STUB_CATALOG names and waits until it listens.
+        /// Runs the job while the LyricWiki stand-in serves the catalog that STUB_CATALOG names.
         /// </summary>
-        public static Process m_start_lyric_wiki()
+        public static void m_with_lyric_wiki(Action job)
         {
             ProcessStartInfo info = new ProcessStartInfo("mono", "LyricWiki.exe")
             {
@@ -75,9 +74,19 @@ namespace pure_muzic.tests
                 RedirectStandardOutput = true,
                 WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory
             };
-            Process server = Process.Start(info);
-            server.StandardOutput.ReadLine();
-            return server;
+            using (Process server = Process.Start(info))
+            {
+                try
+                {
+                    // The stand-in prints one line once it listens.
+                    server.StandardOutput.ReadLine();
+                    job();
+                }
+                finally
+                {
+                    server.Kill();
+                }
+            }
         }
 
         public static string m_capture(Action job)

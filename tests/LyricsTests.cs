@@ -8,19 +8,12 @@ namespace pure_muzic.tests
         public void Gives_lyrics_of_a_catalog_song_and_not_found_otherwise()
         {
             Helpers.m_write_catalog();
-            using (var server = Helpers.m_start_lyric_wiki())
+            Helpers.m_with_lyric_wiki(() =>
             {
-                try
-                {
-                    lyricswiki lyrics = new lyricswiki();
-                    Assert.Equal("Paper kites above the yard", lyrics.m_get_artist("june okafor", "Paper Kites"));
-                    Assert.Equal("Lyrics not found", lyrics.m_get_artist("June Okafor", "Glass Boats"));
-                }
-                finally
-                {
-                    server.Kill();
-                }
-            }
+                lyricswiki lyrics = new lyricswiki();
+                Assert.Equal("Paper kites above the yard", lyrics.m_get_artist("june okafor", "Paper Kites"));
+                Assert.Equal("Lyrics not found", lyrics.m_get_artist("June Okafor", "Glass Boats"));
+            });
         }
     }
 }

@@ -14,32 +14,25 @@ namespace pure_muzic.tests
         {
             Helpers.m_write_catalog();
             string dir = Helpers.m_temp_dir();
-            string first = Helpers.m_make_mp3(dir, "a.mp3", "Morning Tide", "The Harbour Lights", "Low Water", 2011, "Folk", null, null);
-            string second = Helpers.m_make_mp3(dir, "b.mp3", "Paper Kites", "June Okafor", "Small Hours", 2019, "Soul", null, null);
-            string output;
-            using (Process server = Helpers.m_start_lyric_wiki())
+            Helpers.m_make_mp3(dir, "a.mp3", "Morning Tide", "The Harbour Lights", "Low Water", 2011, "Folk", null, null);
+            Helpers.m_make_mp3(dir, "b.mp3", "Paper Kites", "June Okafor", "Small Hours", 2019, "Soul", null, null);
+            string output = null;
+            Helpers.m_with_lyric_wiki(() =>
             {
-                try
+                ProcessStartInfo info = new ProcessStartInfo("mono",
+                    "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "pure_muzic.exe") + "\" a.mp3 b.mp3")
                 {
-                    ProcessStartInfo info = new ProcessStartInfo("mono",
-                        "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "pure_muzic.exe") + "\" a.mp3 b.mp3")
-                    {
-                        UseShellExecute = false,
-                        RedirectStandardOutput = true,
-                        WorkingDirectory = dir
-                    };
-                    using (Process program = Process.Start(info))
-                    {
-                        output = program.StandardOutput.ReadToEnd();
-                        program.WaitForExit();
-                        Assert.Equal(0, program.ExitCode);
-                    }
-                }
-                finally
+                    UseShellExecute = false,
+                    RedirectStandardOutput = true,
+                    WorkingDirectory = dir
+                };
+                using (Process program = Process.Start(info))
                 {
-                    server.Kill();
+                    output = program.StandardOutput.ReadToEnd();
+                    program.WaitForExit();
+                    Assert.Equal(0, program.ExitCode);
                 }
-            }
+            });
 
             Assert.Contains("Title : Morning Tide\nArtist : The Harbour Lights\nAlbum : Low Water\nYear : 2011\nGenre : Folk\n", output);
             Assert.Contains("MusicBrainz Track ID : b1a9\n", output);

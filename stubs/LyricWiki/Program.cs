@@ -2,7 +2,6 @@
 // that src/App.config names and answers checkSongExists and getSong from the <song> entries of the
 // catalog file named by STUB_CATALOG, matching artist and title case-insensitively.
 using System;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
