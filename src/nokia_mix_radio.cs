@@ -18,7 +18,11 @@ namespace pure_muzic
             // This asks for at most 10 results, starting at index 0.
             ListResponse<Nokia.Music.Types.Artist> lr = await puremuzic.SearchArtistsAsync(artist, 0,10);
 
-            // The first result is treated as the best match.
+            // With no result there is nothing to print; else the first result is treated as the best match.
+            if (lr.Result.Count == 0)
+            {
+                return;
+            }
             Nokia.Music.Types.Artist top_artist = lr.Result[0];
             Console.WriteLine("Name : {0}", top_artist.Name);
             Console.WriteLine("MixRadio ID : {0}", top_artist.Id);

@@ -13,6 +13,7 @@ namespace pure_muzic.tests
             string artist = Helpers.m_capture(() => mix_radio.m_nokia_artist_lookup("harbour lights").Wait());
             Assert.StartsWith("Name : The Harbour Lights\nMixRadio ID : 1001\nCountry : IE\n", artist);
             Assert.DoesNotContain("Tribute", artist);
+            Assert.Equal("", Helpers.m_capture(() => mix_radio.m_nokia_artist_lookup("Nobody Known").Wait()));
 
             string genre = Helpers.m_capture(() => mix_radio.m_nokia_genre_lookup("Soul").Wait());
             Assert.Equal("Name : Soul\nMixRadio ID : g2\n", genre);
