@@ -21,7 +21,7 @@ namespace pure_muzic
                 meta.m_get_metadata(file);
                 meta.m_print_metadata();
                 music_brainz.m_musicbrainz_lookup(meta.p_title, meta.p_performer, meta.p_album);
-                Console.WriteLine(lyrics.m_get_artist(meta.p_performer, meta.p_title));
+                Console.WriteLine(lyrics.m_get_lyrics(meta.p_performer, meta.p_title));
                 mix_radio.m_nokia_artist_lookup(meta.p_performer).Wait();
                 mix_radio.m_nokia_genre_lookup(meta.p_genre).Wait();
             }

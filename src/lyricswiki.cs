@@ -10,7 +10,7 @@ namespace pure_muzic
     {
         lyrics_wiki.LyricsResult lyrics = new lyrics_wiki.LyricsResult();
         lyrics_wiki.LyricWikiPortTypeClient client = new lyrics_wiki.LyricWikiPortTypeClient();
-        public string m_get_artist(String artist, String song)
+        public string m_get_lyrics(String artist, String song)
         {
             try
             {

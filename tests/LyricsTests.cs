@@ -11,8 +11,8 @@ namespace pure_muzic.tests
             Helpers.m_with_lyric_wiki(() =>
             {
                 lyricswiki lyrics = new lyricswiki();
-                Assert.Equal("Paper kites above the yard", lyrics.m_get_artist("june okafor", "Paper Kites"));
-                Assert.Equal("Lyrics not found", lyrics.m_get_artist("June Okafor", "Glass Boats"));
+                Assert.Equal("Paper kites above the yard", lyrics.m_get_lyrics("june okafor", "Paper Kites"));
+                Assert.Equal("Lyrics not found", lyrics.m_get_lyrics("June Okafor", "Glass Boats"));
             });
         }
     }
