@@ -35,23 +35,23 @@ namespace pure_muzic
             meta_inf.m_get_metadata(file);
             
 
-            XElement library1 = XElement.Load(@"D:\My Music\Music2\library.xml");
+            XElement library = XElement.Load(@"D:\My Music\Music2\library.xml");
            
             // A Song is appended only for a path that the library doesn't hold yet; the whole file
             // is reloaded on each call and rewritten when a Song is added.
             if (!m_exist_in_library(file))
             {
-                library1.Add(new XElement("Song",new XElement("location",file),
+                library.Add(new XElement("Song",new XElement("location",file),
                     new XElement("Title",meta_inf.p_title),
                     new XElement("Artist",meta_inf.p_performer),
                     new XElement("Album",meta_inf.p_album),
                     new XElement("Year",meta_inf.p_year),
                     new XElement("Genre",meta_inf.p_genre)));
-                library1.Save(@"D:\My Music\Music2\library.xml");
+                library.Save(@"D:\My Music\Music2\library.xml");
             }
             
             
-            return library1;
+            return library;
         }
     }
 }
