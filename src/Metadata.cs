@@ -39,7 +39,7 @@ namespace pure_muzic
                 this.p_title = mediafile.Tag.Title;
                 this.p_performer = mediafile.Tag.FirstPerformer;
                 this.p_album = mediafile.Tag.Album;
-                this.p_year = (uint)mediafile.Tag.Year;
+                this.p_year = mediafile.Tag.Year;
                 this.p_m_id = mediafile.Tag.MusicBrainzTrackId;
                 this.p_genre = mediafile.Tag.FirstGenre;
                 // The art is reset first so a previous file's picture never stays attached to a
