@@ -14,7 +14,6 @@ namespace pure_muzic
         {
             try
             {
-                string result = null;
                 lyrics.artist = artist;
                 lyrics.song = song;
                 // The service is asked whether the song exists before getSong is called. Songs it
@@ -22,8 +21,7 @@ namespace pure_muzic
                 if (client.checkSongExists(artist, song))
                 {
                     lyrics = client.getSong(artist, song);
-                    result = lyrics.lyrics;
-                    return result;
+                    return lyrics.lyrics;
                 }
                 else
                 {
