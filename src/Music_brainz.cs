@@ -26,10 +26,6 @@ namespace pure_muzic
                 foreach (Track track in Track.Query(query.Title))
                 {
                     
-                    string songTitle = track.GetTitle();
-                    string songArtist = track.GetArtist();
-                    String Id = track.Id;
-                    Byte score = track.Score;
                     Console.WriteLine("Song : {0}\nArtist : {1}\nDuration : {2}\n\n ", track.GetTitle(), track.GetArtist(),track.GetDuration());
 
                 }
@@ -55,10 +51,6 @@ namespace pure_muzic
                 foreach (Track track in Track.Query(query.Title,query.Artist))
                 {
                     
-                    string songTitle = track.GetTitle();
-                    string songArtist = track.GetArtist();
-                    String Id = track.Id;
-                    Byte score = track.Score;
                     Console.WriteLine("Song : {0}\nArtist : {1}\nDuration : {2}\nMusicBrainz Track ID : {3}\n ", track.GetTitle(), track.GetArtist(), track.GetDuration(),track.Id);
 
                 }
@@ -86,10 +78,6 @@ namespace pure_muzic
                 foreach (Track track in Track.Query(query.Title,query.Artist,query.Release))
                 {
                     
-                    string songTitle = track.GetTitle();
-                    string songArtist = track.GetArtist();
-                    String Id = track.Id;
-                    Byte score = track.Score;
                     Console.WriteLine("Song : {0}\nArtist : {1}\nDuration : {2}\nMusicBrainz Track ID : {3}\n ", track.GetTitle(), track.GetArtist(), track.GetDuration(), track.Id);
 
                 }
